@@ -184,14 +184,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
 																												   this.dataGridTextBoxColumn8,
 																												   this.dataGridTextBoxColumn11});
 			this.dataGridTableStyle1.HeaderForeColor = System.Drawing.SystemColors.ControlText;
-			this.dataGridTableStyle1.MappingName = "";
+			this.dataGridTableStyle1.MappingName = "PayableAccount";
 			// 
 			// dataGridTextBoxColumn1
 			// 
 			this.dataGridTextBoxColumn1.Format = "";
 			this.dataGridTextBoxColumn1.FormatInfo = null;
 			this.dataGridTextBoxColumn1.HeaderText = "供应商编号";
-			this.dataGridTextBoxColumn1.MappingName = "";
+			this.dataGridTextBoxColumn1.MappingName = "SupplierNo";
 			this.dataGridTextBoxColumn1.NullText = "";
 			this.dataGridTextBoxColumn1.ReadOnly = true;
 			this.dataGridTextBoxColumn1.Width = 85;
@@ -201,7 +201,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn2.Format = "";
 			this.dataGridTextBoxColumn2.FormatInfo = null;
 			this.dataGridTextBoxColumn2.HeaderText = "供应商简称";
-			this.dataGridTextBoxColumn2.MappingName = "";
+			this.dataGridTextBoxColumn2.MappingName = "SupplierShortName";
 			this.dataGridTextBoxColumn2.NullText = "";
 			this.dataGridTextBoxColumn2.ReadOnly = true;
 			this.dataGridTextBoxColumn2.Width = 85;
@@ -211,7 +211,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn9.Format = "";
 			this.dataGridTextBoxColumn9.FormatInfo = null;
 			this.dataGridTextBoxColumn9.HeaderText = "发票号码";
-			this.dataGridTextBoxColumn9.MappingName = "";
+			this.dataGridTextBoxColumn9.MappingName = "PurchaseInvoiceNo";
 			this.dataGridTextBoxColumn9.NullText = "";
 			this.dataGridTextBoxColumn9.ReadOnly = true;
 			this.dataGridTextBoxColumn9.Width = 90;
@@ -221,7 +221,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn10.Format = "";
 			this.dataGridTextBoxColumn10.FormatInfo = null;
 			this.dataGridTextBoxColumn10.HeaderText = "发票日期";
-			this.dataGridTextBoxColumn10.MappingName = "";
+			this.dataGridTextBoxColumn10.MappingName = "InvoiceDate";
 			this.dataGridTextBoxColumn10.NullText = "";
 			this.dataGridTextBoxColumn10.ReadOnly = true;
 			this.dataGridTextBoxColumn10.Width = 85;
@@ -232,7 +232,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn7.Format = "f2";
 			this.dataGridTextBoxColumn7.FormatInfo = null;
 			this.dataGridTextBoxColumn7.HeaderText = "开票金额";
-			this.dataGridTextBoxColumn7.MappingName = "";
+			this.dataGridTextBoxColumn7.MappingName = "InvoiceAmount";
 			this.dataGridTextBoxColumn7.NullText = "";
 			this.dataGridTextBoxColumn7.ReadOnly = true;
 			this.dataGridTextBoxColumn7.Width = 75;
@@ -243,7 +243,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn8.Format = "f2";
 			this.dataGridTextBoxColumn8.FormatInfo = null;
 			this.dataGridTextBoxColumn8.HeaderText = "已冲减金额";
-			this.dataGridTextBoxColumn8.MappingName = "";
+			this.dataGridTextBoxColumn8.MappingName = "WriteOffAmount";
 			this.dataGridTextBoxColumn8.NullText = "";
 			this.dataGridTextBoxColumn8.ReadOnly = true;
 			this.dataGridTextBoxColumn8.Width = 75;
@@ -254,7 +254,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dataGridTextBoxColumn11.Format = "f2";
 			this.dataGridTextBoxColumn11.FormatInfo = null;
 			this.dataGridTextBoxColumn11.HeaderText = "应付金额";
-			this.dataGridTextBoxColumn11.MappingName = "";
+			this.dataGridTextBoxColumn11.MappingName = "PayableAmount";
 			this.dataGridTextBoxColumn11.NullText = "";
 			this.dataGridTextBoxColumn11.Width = 75;
 			// 
@@ -333,6 +333,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.btnClear.Size = new System.Drawing.Size(64, 23);
 			this.btnClear.TabIndex = 13;
 			this.btnClear.Text = "清 除";
+			this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
 			// 
 			// btnSearch
 			// 
@@ -342,6 +343,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.btnSearch.Size = new System.Drawing.Size(64, 23);
 			this.btnSearch.TabIndex = 12;
 			this.btnSearch.Text = "查 找";
+			this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
 			// 
 			// dtInvoiceDate2
 			// 
@@ -496,6 +498,52 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private void txtSaleBillNo2_TextChanged(object sender, System.EventArgs e)
 		{
 		
+		}
+
+		private void btnSearch_Click(object sender, System.EventArgs e)
+		{
+			System.Data.DataSet dataSet = new System.Data.DataSet();
+			dataSet.ReadXml(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, System.Configuration.ConfigurationManager.AppSettings["PayableAccountFile"]));
+			System.Data.DataTable table = dataSet.Tables["PayableAccount"];
+			table.Columns.Add("PayableAmount", typeof(System.Decimal), "InvoiceAmount - WriteOffAmount");
+			System.Decimal sum = 0;
+			foreach (System.Data.DataRow row in table.Select())
+			{
+				System.DateTime invoiceDate = ((System.DateTime)row["InvoiceDate"]).Date;
+				if (OutOfRange((string)row["SupplierNo"], this.txtSupplierNo1.Text, this.txtSupplierNo2.Text)
+					|| OutOfRange((string)row["PurchaseInvoiceNo"], this.txtPurchaseInvoiceNo1.Text, this.txtPurchaseInvoiceNo2.Text)
+					|| (this.dtInvoiceDate1.Checked && invoiceDate < this.dtInvoiceDate1.Value.Date)
+					|| (this.dtInvoiceDate2.Checked && invoiceDate > this.dtInvoiceDate2.Value.Date))
+				{
+					row.Delete();
+				}
+				else
+				{
+					sum += (System.Decimal)row["PayableAmount"];
+				}
+			}
+			table.AcceptChanges();
+			this.ikExtendGrid1.DataSource = table;
+			this.txtSum.Text = sum.ToString("f2");
+		}
+
+		/// <summary>
+		/// value 在 from 之前或 to 之后；空的 from、to 不设界限
+		/// </summary>
+		private static bool OutOfRange(string value, string from, string to)
+		{
+			return (from != "" && System.String.CompareOrdinal(value, from) < 0)
+				|| (to != "" && System.String.CompareOrdinal(value, to) > 0);
+		}
+
+		private void btnClear_Click(object sender, System.EventArgs e)
+		{
+			this.txtSupplierNo1.Text = "";
+			this.txtSupplierNo2.Text = "";
+			this.txtPurchaseInvoiceNo1.Text = "";
+			this.txtPurchaseInvoiceNo2.Text = "";
+			this.dtInvoiceDate1.Checked = false;
+			this.dtInvoiceDate2.Checked = false;
 		}
 	}
 }
